@@ -63,9 +63,7 @@ namespace ConnectionMessageHunter
 		private string GenerateCSVFileName()
         {
 		    string fileName = string.Empty;
-		    // hh is the 12-hour clock, so 14:05:09 gives "_02_05_09", and runs twelve hours apart
-		    // on the same day produce the same name and reach the overwrite prompt below.
-		    string dt = String.Format("{0:yyMMdd_hh_mm_ss}", DateTime.Now);
+		    string dt = String.Format("{0:yyMMdd_HH_mm_ss}", DateTime.Now);
 		    fileName = "MessageHunter_Report_" + dt + ".CSV";
 			CurrentCSVFileName = textBoxCSVLocation.Text.Trim() + fileName;
 
