@@ -6,7 +6,6 @@ using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Calranex.Utility;
-using ConnectionMessageHunter;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
