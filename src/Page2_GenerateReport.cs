@@ -44,8 +44,10 @@ namespace ConnectionMessageHunter
 				MessageBox.Show("Please provide location to store CSV file.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				return;
 			}
-			if (GenerateDataTable()) GenerateReport();
-			else {
+			if (GenerateDataTable()) {
+				// No file was written: the user declined to overwrite, or it could not be opened or written.
+				if (!GenerateReport()) return;
+			} else {
 				Logger.Log("(error) while generating data table that stores CSV report data in buttonRunReport_Click on Page2_GenerateReport", true, true, false, false, true, false, false);
 				return;
 			}
@@ -114,6 +116,7 @@ namespace ConnectionMessageHunter
     			textWriter.WriteLine(buffer.ToString());
     		} catch (Exception Err) {
 				Logger.Log("(error): " + Err.Message, true, true, false, false, true, false, false);
+        		streamWriter.Close();
         		textBoxCSVLocation.Text = string.Empty;
         		return false;
     		}
@@ -123,7 +126,10 @@ namespace ConnectionMessageHunter
     				delimiter = "";
     				buffer = new StringBuilder();
     				foreach (DataColumn column in dtCSVData.Columns) {
-    					buffer.Append(delimiter).Append(row[column.ColumnName]);
+    					string value = row[column.ColumnName].ToString();
+    					// A value holding a comma, quote or line break is quoted, its quotes doubled.
+    					if (value.IndexOfAny(new char[] { ',', '"', '\r', '\n' }) >= 0) value = "\"" + value.Replace("\"", "\"\"") + "\"";
+    					buffer.Append(delimiter).Append(value);
     					delimiter = ",";
     				}
     				textWriter.WriteLine(buffer.ToString());

@@ -92,7 +92,7 @@ namespace ConnectionMessageHunter.Tests
 			DateTime now = DateTime.Now;
 			string[] existing = Enumerable.Range(0, 5).Select(s => Path.Combine(folder, String.Format("MessageHunter_Report_{0:yyMMdd_HH_mm_ss}.CSV", now.AddSeconds(s)))).ToArray();
 			foreach (string file in existing) File.WriteAllText(file, "old");
-			Assert.Contains("CSV file already exists. Do you want to over write it?", RunReport(folder + @"\"));
+			Assert.Equal(new[] { "CSV file already exists. Do you want to over write it?" }, RunReport(folder + @"\"));
 			Assert.Equal(existing.OrderBy(f => f), Directory.GetFiles(folder).OrderBy(f => f));
 			Assert.All(existing, file => Assert.Equal("old", File.ReadAllText(file)));
 			
