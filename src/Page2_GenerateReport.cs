@@ -64,9 +64,7 @@ namespace ConnectionMessageHunter
 
 		private string GenerateCSVFileName()
         {
-		    string fileName = string.Empty;
-		    string dt = String.Format("{0:yyMMdd_HH_mm_ss}", DateTime.Now);
-		    fileName = "MessageHunter_Report_" + dt + ".CSV";
+		    string fileName = "MessageHunter_Report_" + String.Format("{0:yyMMdd_HH_mm_ss}", DateTime.Now) + ".CSV";
 			CurrentCSVFileName = textBoxCSVLocation.Text.Trim() + fileName;
 
 			if (File.Exists(CurrentCSVFileName)) {
@@ -82,7 +80,7 @@ namespace ConnectionMessageHunter
 				}
 			}
 			Logger.Log("CSV file name: " + fileName, true, true, false, false, false, false, false);
-			Logger.Log("CSV file location: " + textBoxCSVLocation.Text.ToString().Trim(), true, true, false, false, false, false, false);
+			Logger.Log("CSV file location: " + textBoxCSVLocation.Text.Trim(), true, true, false, false, false, false, false);
 			
 			return CurrentCSVFileName;
 		}
